@@ -17,13 +17,19 @@ namespace Caltavex.Tests
 			return element.ToString(SaveOptions.DisableFormatting);
 		}
 
-		// A SumMessage of the given type around one body element; attributes are name, value pairs.
+		// A SumMessage of the given type around its body.
+		static string Message(string type, XElement body)
+		{
+			return Text(new XElement(SimonMessageXml.ROOT_TAG, new XAttribute(SimonMessageXml.MESSAGE_TYPE_ATTR, type), body));
+		}
+
+		// The same around one flat body element; attributes are name, value pairs.
 		static string Message(string type, string tag, params object[] attributes)
 		{
 			XElement body = new XElement(tag);
 			for (int i = 0; i < attributes.Length; i += 2)
 				body.SetAttributeValue((string)attributes[i], attributes[i + 1]);
-			return Text(new XElement(SimonMessageXml.ROOT_TAG, new XAttribute(SimonMessageXml.MESSAGE_TYPE_ATTR, type), body));
+			return Message(type, body);
 		}
 
 		[Fact]
@@ -119,7 +125,7 @@ namespace Caltavex.Tests
 				new XElement(InfoMessageXml.RESULT_PROTECTION_TAG, new XAttribute(InfoMessageXml.RESULT_PROTECTION_ATTR_SUSPENSION_LEFT, 5)));
 			Assert.Equal("<SumMessage Type=\"Info\"><Info><General Host=\"pc\" CurrentLoggedOnUser=\"bob\" />"
 				+ "<Policy Version=\"7\" HDEncryptionStatus=\"2\" ContentInspectionState=\"2\" /><ProtectionStatus SuspendLeft=\"5\" /></Info></SumMessage>",
-				Text(new XElement(SimonMessageXml.ROOT_TAG, new XAttribute(SimonMessageXml.MESSAGE_TYPE_ATTR, InfoMessageXml.TYPE), info)));
+				Message(InfoMessageXml.TYPE, info));
 
 			// A receiver reads the error code of a failed request.
 			XElement reply = XElement.Parse("<SumMessage Type=\"Admin\"><Error Number=\"4\" /></SumMessage>");
