@@ -412,7 +412,7 @@ namespace Caltavex
         /// <summary>
         /// Gives "3".
         /// </summary>
-        public static string SccVersion = Convert.ToString(3);
+        public static string SccVersion = Convert.ToString(ClientConstants.SccVersion);
         public static string KernelVersion = "338";
         /// <summary>
         /// Gives "#9". Insert(0, "#") puts the '#' in front of the digits, which WIX then passes
@@ -422,7 +422,7 @@ namespace Caltavex
         /// <summary>
         /// Gives "239".
         /// </summary>
-        public static string CmdStop = Convert.ToString(239);
+        public static string CmdStop = Convert.ToString((int)ClientConstants.ServerControlCommands.STOP);
     }
 
     public class ProtocolConstants 
