@@ -412,7 +412,7 @@ namespace Caltavex
 	    /// <summary>
 	    /// Includes the Device bit, so a test for Device also matches KeyLogger sources.
 	    /// </summary>
-	    KeyLogger = 0x0002 | 0x00000100, // Port | New bit for decryption keylogger
+	    KeyLogger = Device | 0x00000100, // Device | New bit for decryption keylogger
 
 	    RemoteFile = 0x0200, // Bit that stands alone for AddOn file logs and actions (Web, Email, etc...)
 	        

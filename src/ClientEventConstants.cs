@@ -152,7 +152,7 @@ namespace Caltavex
 		/// <summary>
 		/// Includes the Device bit, so a scope test for Device also matches KeyLogger events.
 		/// </summary>
-		KeyLogger                = 0x0002 | 0x00000100, // Port | New bit for decryption keylogger
+		KeyLogger                = Device | 0x00000100, // Device | New bit for decryption keylogger
 		Tampering                = 0x0010,
 		InternalHDEncryption     = 0x00002000,
 		
